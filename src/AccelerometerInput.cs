@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Boo.Lang.Runtime;
 
 [Serializable]
 public class AccelerometerInputJS : MonoBehaviour
@@ -40,7 +39,7 @@ public class AccelerometerInputJS : MonoBehaviour
             // Tilt in radians times 57.29578 gives degrees; e.g. acceleration.y of -0.5 gives
             // about -28.6, kept within -40..15. tempY is only printed here.
             tempY = Mathf.Clamp(Input.acceleration.y*57.29578f, -40,15);
-            print(RuntimeServices.op_Addition("x: ", tempY));
+            print("x: " + tempY);
             // Sideways tilt accumulates every frame, so a steady tilt keeps the heading turning;
             // level the device to stop.
             tempX += (Input.acceleration.x*3);
@@ -98,7 +97,7 @@ public class innerAccel : MonoBehaviour
         public virtual void Update()
         {
             tempY = Mathf.Clamp(Input.acceleration.y*57.29578f, -50, -15);
-            print(RuntimeServices.op_Addition("x: ", tempY));
+            print("x: " + tempY);
             tempX += Input.acceleration.x*2;
             tempZ = Mathf.Clamp(-Input.acceleration.x*57.29578f, -30, 30);
             // Adding 40 shifts the clamped -50..-15 range to -10..25 degrees of pitch; the 0.05
