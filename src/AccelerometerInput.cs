@@ -38,7 +38,7 @@ public class AccelerometerInputJS : MonoBehaviour
 
             // Tilt in radians times 57.29578 gives degrees; e.g. acceleration.y of -0.5 gives
             // about -28.6, kept within -40..15. tempY is only printed here.
-            tempY = Mathf.Clamp(Input.acceleration.y*57.29578f, -40,15);
+            tempY = Mathf.Clamp(Input.acceleration.y*Mathf.Rad2Deg, -40,15);
             print("x: " + tempY);
             // Sideways tilt accumulates every frame, so a steady tilt keeps the heading turning;
             // level the device to stop.
@@ -96,10 +96,10 @@ public class innerAccel : MonoBehaviour
 
         public virtual void Update()
         {
-            tempY = Mathf.Clamp(Input.acceleration.y*57.29578f, -50, -15);
+            tempY = Mathf.Clamp(Input.acceleration.y*Mathf.Rad2Deg, -50, -15);
             print("x: " + tempY);
             tempX += Input.acceleration.x*2;
-            tempZ = Mathf.Clamp(-Input.acceleration.x*57.29578f, -30, 30);
+            tempZ = Mathf.Clamp(-Input.acceleration.x*Mathf.Rad2Deg, -30, 30);
             // Adding 40 shifts the clamped -50..-15 range to -10..25 degrees of pitch; the 0.05
             // factor eases toward it each frame.
             transform.localRotation = Quaternion.Slerp(transform.localRotation, Quaternion.Euler(transform.localRotation.x+tempY+40, 0, tempZ), .05f);

@@ -45,8 +45,8 @@ public class Tests
 	public void BodyStartsItsRotorAndClampsItsTilt()
 	{
 		Assert.Equal(1, Program.body.animation["Roatation+ Wheels"].speed);
-		Assert.Equal(Body(0, -50 / 57.29578f), Body(0, -2));
-		Assert.Equal(Body(30 / 57.29578f, -0.5f), Body(2, -0.5f));
+		Assert.Equal(Body(0, -50 / Mathf.Rad2Deg), Body(0, -2));
+		Assert.Equal(Body(30 / Mathf.Rad2Deg, -0.5f), Body(2, -0.5f));
 	}
 
 	Quaternion Body(float x, float y)
