@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using UnityEngine;
 
 public static class Program
@@ -21,7 +22,7 @@ public static class Program
 	public static void Frame(string line)
 	{
 		string[] words = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
-		Input.acceleration = new Vector3 { x = float.Parse(words[0]), y = float.Parse(words[1]) };
+		Input.acceleration = new Vector3 { x = float.Parse(words[0], CultureInfo.InvariantCulture), y = float.Parse(words[1], CultureInfo.InvariantCulture) };
 		Input.keys.Clear();
 		for (int i = 2; i < words.Length; i++)
 		{
