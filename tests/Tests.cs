@@ -52,7 +52,7 @@ public class Tests
 	Quaternion Body(float x, float y)
 	{
 		Program.body.transform.rotation = level;
-		Program.Frame(x + " " + y);
+		Program.Frame(System.FormattableString.Invariant($"{x} {y}"));
 		return Program.body.transform.rotation;
 	}
 }
